@@ -1,0 +1,38 @@
+#pragma warning disable 162
+#pragma warning disable 219
+#pragma warning disable 414
+#pragma warning disable 649
+#pragma warning disable 693
+#pragma warning disable 1591
+#pragma warning disable 1998
+
+namespace OrleansGeneratedCode
+{
+    using Orleans;
+
+    [System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "2.0.0.0")]
+    internal sealed partial class OrleansCodeGenbf96ee0c8dFeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Serialization.SerializerFeature>
+    {
+
+        /// <inheritdoc />
+        public void Populate(global::Orleans.Metadata.GrainInterfaceFeature feature)
+        {
+            feature.Interfaces.Add(new global::Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.IDashboardGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardGrainMethodInvoker), 575822373));
+            feature.Interfaces.Add(new global::Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.IDashboardRemindersGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardRemindersGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardRemindersGrainMethodInvoker), 1868635291));
+            feature.Interfaces.Add(new global::Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.ISiloGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenSiloGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenSiloGrainMethodInvoker), 1682523746));
+        }
+
+
+        /// <inheritdoc />
+        public void Populate(global::Orleans.Metadata.GrainClassFeature feature)
+        {
+        }
+    }
+}
+#pragma warning restore 162
+#pragma warning restore 219
+#pragma warning restore 414
+#pragma warning restore 649
+#pragma warning restore 693
+#pragma warning restore 1591
+#pragma warning restore 1998

@@ -1,0 +1,17 @@
+namespace OrleansGeneratedCode
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "2.0.0.0")]
+    internal sealed partial class OrleansCodeGen8f445c7c11FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Serialization.SerializerFeature>
+    {
+        public void Populate(Orleans.Metadata.GrainInterfaceFeature feature)
+        {
+            feature.Interfaces.Add(new Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.IDashboardGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardGrainMethodInvoker), 575822373));
+            feature.Interfaces.Add(new Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.IDashboardRemindersGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardRemindersGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenDashboardRemindersGrainMethodInvoker), 1868635291));
+            feature.Interfaces.Add(new Orleans.Metadata.GrainInterfaceMetadata(typeof(global::OrleansDashboard.Client.ISiloGrain), typeof(global::OrleansDashboard.Client.OrleansCodeGenSiloGrainReference), typeof(global::OrleansDashboard.Client.OrleansCodeGenSiloGrainMethodInvoker), 1682523746));
+        }
+
+        public void Populate(Orleans.Metadata.GrainClassFeature feature)
+        {
+        }
+    }
+}
