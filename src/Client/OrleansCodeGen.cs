@@ -10,13 +10,12 @@ namespace OrleansGeneratedCode
     using global::System.Reflection;
     using global::System.Collections.Generic;
     using global::Microsoft.Extensions.DependencyInjection;
-    using OrleansIGrainBase = global::Orleans.IGrainBase;
 
     /// <summary>
     /// Contains metadata relevant to cluster features.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "2.0.0.0")]
-    internal sealed partial class OrleansCodeGen2c429c0976FeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGen2c429c0976FeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>
     {
         /// <summary>
         /// Populates the provided instance with relevant metadata.

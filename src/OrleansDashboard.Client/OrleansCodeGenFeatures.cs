@@ -11,7 +11,7 @@ namespace OrleansGeneratedCode
     using Orleans;
 
     [System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "2.0.0.0")]
-    internal sealed partial class OrleansCodeGenbf96ee0c8dFeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGenbf96ee0c8dFeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>
     {
 
         /// <inheritdoc />

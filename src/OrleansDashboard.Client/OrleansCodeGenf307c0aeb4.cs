@@ -6,7 +6,7 @@
 #pragma warning disable 1591
 #pragma warning disable 1998
 
-[assembly: global::Orleans.Metadata.FeaturePopulatorAttribute(typeof(global::OrleansGeneratedCode.OrleansCodeGenf307c0aeb4FeaturePopulator))]
+[assembly: global::Orleans.Metadata.FeaturePopulatorAttribute(typeof(global::OrleansGeneratedCode.OrleansCodeGen8a89d2662aFeaturePopulator))]
 
 namespace OrleansGeneratedCode
 {
@@ -18,7 +18,7 @@ namespace OrleansGeneratedCode
     /// Metadata for this assembly.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "2.0.0.0")]
-    internal sealed partial class OrleansCodeGenf307c0aeb4FeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGenf307c0aeb4FeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>
     {
         /// <summary>
         /// Populates the provided <see cref= "GrainInterfaceFeature" /> instance with metadata for this assembly.

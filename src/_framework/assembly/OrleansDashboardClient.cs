@@ -1,7 +1,7 @@
 namespace OrleansGeneratedCode
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "2.0.0.0")]
-    internal sealed partial class OrleansCodeGen8f445c7c11FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGen8f445c7c11FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>
     {
         public void Populate(Orleans.Metadata.GrainInterfaceFeature feature)
         {

@@ -10,8 +10,6 @@
 
 namespace OrleansGeneratedCode
 {
-    using global::Orleans.Async;
-
     /// <summary>
     /// The populator class for the feature.
     /// </summary>
@@ -71,8 +69,6 @@ namespace OrleansGeneratedCode
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.GrainTraceEntry.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.GrainTraceEntry))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_GrainTraceEntrySerializer
@@ -132,8 +128,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.SiloGrainTraceEntry.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.SiloGrainTraceEntry))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_SiloGrainTraceEntrySerializer
@@ -184,8 +178,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.DashboardCounters.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.DashboardCounters))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_DashboardCountersSerializer
@@ -239,8 +231,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.SimpleGrainStatisticCounter.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.SimpleGrainStatisticCounter))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_SimpleGrainStatisticCounterSerializer
@@ -300,8 +290,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.SiloDetails.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.SiloDetails))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_SiloDetailsSerializer
@@ -370,8 +358,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.History.GrainMethodAggregate.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.History.GrainMethodAggregate))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_History_GrainMethodAggregateSerializer
@@ -425,8 +411,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.ReminderResponse.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.ReminderResponse))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_ReminderResponseSerializer
@@ -468,8 +452,6 @@ namespace OrleansGeneratedCode7526CCD6
 
 namespace OrleansGeneratedCode7526CCD6
 {
-    using global::Orleans.Async;
-
     /// <summary>Serializer for OrleansDashboard.Client.Model.ReminderInfo.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.ReminderInfo))]
     internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_ReminderInfoSerializer
@@ -514,6 +496,143 @@ namespace OrleansGeneratedCode7526CCD6
             result.PrimaryKey = (global::System.String)context.DeserializeInner(typeof(System.String));
             result.StartAt = (global::System.DateTime)context.DeserializeInner(typeof(global::System.DateTime));
             return result;
+        }
+    }
+}
+
+namespace OrleansGeneratedCode7526CCD6
+{
+    /// <summary>Serializer for OrleansDashboard.Client.Model.StatCounter.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.SerializerAttribute(typeof (global::OrleansDashboard.Client.Model.StatCounter))]
+    internal sealed class OrleansCodeGenOrleansDashboard_Client_Model_StatCounterSerializer
+    {
+        public OrleansCodeGenOrleansDashboard_Client_Model_StatCounterSerializer(global::Orleans.Serialization.IFieldUtils fieldUtils)
+        {
+        }
+
+        [global::Orleans.CodeGeneration.CopierMethodAttribute]
+        public object DeepCopier(object original, global::Orleans.Serialization.ICopyContext context)
+        {
+            global::OrleansDashboard.Client.Model.StatCounter input = ((global::OrleansDashboard.Client.Model.StatCounter)original);
+            global::OrleansDashboard.Client.Model.StatCounter result = new global::OrleansDashboard.Client.Model.StatCounter();
+            context.RecordCopy(original, result);
+            result.Delta = input.Delta;
+            result.Name = input.Name;
+            result.Value = input.Value;
+            return result;
+        }
+
+        [global::Orleans.CodeGeneration.SerializerMethodAttribute]
+        public void Serializer(object untypedInput, global::Orleans.Serialization.ISerializationContext context, System.Type expected)
+        {
+            global::OrleansDashboard.Client.Model.StatCounter input = ((global::OrleansDashboard.Client.Model.StatCounter)untypedInput);
+            context.SerializeInner(input.Delta, typeof(System.String));
+            context.SerializeInner(input.Name, typeof(System.String));
+            context.SerializeInner(input.Value, typeof(System.String));
+        }
+
+        [global::Orleans.CodeGeneration.DeserializerMethodAttribute]
+        public object Deserializer(global::System.Type expected, global::Orleans.Serialization.IDeserializationContext context)
+        {
+            global::OrleansDashboard.Client.Model.StatCounter result = new global::OrleansDashboard.Client.Model.StatCounter();
+            context.RecordObject(result);
+            result.Delta = (global::System.String)context.DeserializeInner(typeof(System.String));
+            result.Name = (global::System.String)context.DeserializeInner(typeof(System.String));
+            result.Value = (global::System.String)context.DeserializeInner(typeof(System.String));
+            return result;
+        }
+    }
+}
+
+namespace OrleansDashboard.Client
+{
+    /// <summary>Grain reference for OrleansDashboard.Client.IDashboardGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.GrainReferenceAttribute(typeof (global::OrleansDashboard.Client.IDashboardGrain))]
+    internal class OrleansCodeGenDashboardGrainReference : global::Orleans.Runtime.GrainReference, global::OrleansDashboard.Client.IDashboardGrain
+    {
+        protected OrleansCodeGenDashboardGrainReference(global::Orleans.Runtime.GrainReference other) : base(other)
+        {
+        }
+
+        public override global::System.Int32 InterfaceId => 575822373;
+        public override global::System.UInt16 InterfaceVersion => 0;
+        public override global::System.String InterfaceName => "OrleansDashboard.Client.IDashboardGrain";
+        public override global::System.Boolean IsCompatible(global::System.Int32 interfaceId) => interfaceId == 575822373;
+        public override global::System.String GetMethodName(global::System.Int32 interfaceId, global::System.Int32 methodId) => throw new global::System.NotImplementedException("interfaceId=" + interfaceId + ",methodId=" + methodId);
+    }
+
+    /// <summary>Method invoker for OrleansDashboard.Client.IDashboardGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.MethodInvokerAttribute(typeof (global::OrleansDashboard.Client.IDashboardGrain), 575822373)]
+    internal class OrleansCodeGenDashboardGrainMethodInvoker : global::Orleans.CodeGeneration.IGrainMethodInvoker
+    {
+        public global::System.Int32 InterfaceId => 575822373;
+        public global::System.UInt16 InterfaceVersion => 0;
+
+        public async global::System.Threading.Tasks.Task<global::System.Object> Invoke(global::Orleans.Runtime.IAddressable grain, global::Orleans.CodeGeneration.InvokeMethodRequest request)
+        {
+            throw new global::System.NotImplementedException("interfaceId=" + request.InterfaceId + ",methodId=" + request.MethodId);
+        }
+    }
+}
+
+namespace OrleansDashboard.Client
+{
+    /// <summary>Grain reference for OrleansDashboard.Client.IDashboardRemindersGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.GrainReferenceAttribute(typeof (global::OrleansDashboard.Client.IDashboardRemindersGrain))]
+    internal class OrleansCodeGenDashboardRemindersGrainReference : global::Orleans.Runtime.GrainReference, global::OrleansDashboard.Client.IDashboardRemindersGrain
+    {
+        protected OrleansCodeGenDashboardRemindersGrainReference(global::Orleans.Runtime.GrainReference other) : base(other)
+        {
+        }
+
+        public override global::System.Int32 InterfaceId => 1868635291;
+        public override global::System.UInt16 InterfaceVersion => 0;
+        public override global::System.String InterfaceName => "OrleansDashboard.Client.IDashboardRemindersGrain";
+        public override global::System.Boolean IsCompatible(global::System.Int32 interfaceId) => interfaceId == 1868635291;
+        public override global::System.String GetMethodName(global::System.Int32 interfaceId, global::System.Int32 methodId) => throw new global::System.NotImplementedException("interfaceId=" + interfaceId + ",methodId=" + methodId);
+    }
+
+    /// <summary>Method invoker for OrleansDashboard.Client.IDashboardRemindersGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.MethodInvokerAttribute(typeof (global::OrleansDashboard.Client.IDashboardRemindersGrain), 1868635291)]
+    internal class OrleansCodeGenDashboardRemindersGrainMethodInvoker : global::Orleans.CodeGeneration.IGrainMethodInvoker
+    {
+        public global::System.Int32 InterfaceId => 1868635291;
+        public global::System.UInt16 InterfaceVersion => 0;
+
+        public async global::System.Threading.Tasks.Task<global::System.Object> Invoke(global::Orleans.Runtime.IAddressable grain, global::Orleans.CodeGeneration.InvokeMethodRequest request)
+        {
+            throw new global::System.NotImplementedException("interfaceId=" + request.InterfaceId + ",methodId=" + request.MethodId);
+        }
+    }
+}
+
+namespace OrleansDashboard.Client
+{
+    /// <summary>Grain reference for OrleansDashboard.Client.ISiloGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.GrainReferenceAttribute(typeof (global::OrleansDashboard.Client.ISiloGrain))]
+    internal class OrleansCodeGenSiloGrainReference : global::Orleans.Runtime.GrainReference, global::OrleansDashboard.Client.ISiloGrain
+    {
+        protected OrleansCodeGenSiloGrainReference(global::Orleans.Runtime.GrainReference other) : base(other)
+        {
+        }
+
+        public override global::System.Int32 InterfaceId => 1682523746;
+        public override global::System.UInt16 InterfaceVersion => 0;
+        public override global::System.String InterfaceName => "OrleansDashboard.Client.ISiloGrain";
+        public override global::System.Boolean IsCompatible(global::System.Int32 interfaceId) => interfaceId == 1682523746;
+        public override global::System.String GetMethodName(global::System.Int32 interfaceId, global::System.Int32 methodId) => throw new global::System.NotImplementedException("interfaceId=" + interfaceId + ",methodId=" + methodId);
+    }
+
+    /// <summary>Method invoker for OrleansDashboard.Client.ISiloGrain.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute, global::Orleans.CodeGeneration.MethodInvokerAttribute(typeof (global::OrleansDashboard.Client.ISiloGrain), 1682523746)]
+    internal class OrleansCodeGenSiloGrainMethodInvoker : global::Orleans.CodeGeneration.IGrainMethodInvoker
+    {
+        public global::System.Int32 InterfaceId => 1682523746;
+        public global::System.UInt16 InterfaceVersion => 0;
+
+        public async global::System.Threading.Tasks.Task<global::System.Object> Invoke(global::Orleans.Runtime.IAddressable grain, global::Orleans.CodeGeneration.InvokeMethodRequest request)
+        {
+            throw new global::System.NotImplementedException("interfaceId=" + request.InterfaceId + ",methodId=" + request.MethodId);
         }
     }
 }

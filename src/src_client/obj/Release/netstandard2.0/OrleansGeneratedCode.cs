@@ -8,7 +8,7 @@ using Orleans.Runtime;
 using Orleans.Serialization;
 namespace OrleansGeneratedCode
 {
-    internal sealed partial class OrleansCodeGen7481e6a692FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGen7481e6a692FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>
     {
         public OrleansCodeGen7481e6a692FeaturePopulator()
         {

@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-[assembly: global::Orleans.Metadata.FeaturePopulatorAttribute(typeof(global::OrleansGeneratedCode.OrleansCodeGen7481e6a692FeaturePopulator))]
 
 namespace OrleansGeneratedCode
 {
@@ -15,7 +14,7 @@ namespace OrleansGeneratedCode
     using global::Orleans.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "2.0.0.0")]
-    internal sealed partial class OrleansCodeGen7481e6a692FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Serialization.SerializerFeature>
+    internal sealed partial class OrleansCodeGen7481e6a692FeaturePopulator : Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainInterfaceFeature>, Orleans.Metadata.IFeaturePopulator<Orleans.Metadata.GrainClassFeature>
     {
         public void Populate(Orleans.Metadata.GrainInterfaceFeature feature)
         {

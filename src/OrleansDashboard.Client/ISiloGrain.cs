@@ -1,0 +1,8 @@
+using Orleans;
+
+namespace OrleansDashboard.Client
+{
+    public interface ISiloGrain : IGrainWithStringKey
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace OrleansDashboard.Client.Model
+{
+    public class SiloGrainTraceEntry
+    {
+        /// <summary>Gets or sets the count.</summary>
+        public long Count { get; set; }
+
+        /// <summary>Gets or sets the elapsed time.</summary>
+        public double ElapsedTime { get; set; }
+
+        /// <summary>Gets or sets the exception count.</summary>
+        public long ExceptionCount { get; set; }
+
+        /// <summary>Gets or sets the grain.</summary>
+        public string Grain { get; set; }
+
+        /// <summary>Gets or sets the method.</summary>
+        public string Method { get; set; }
+    }
+}
