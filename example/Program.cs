@@ -11,12 +11,12 @@ using OrleansDashboard.Client;
 using OrleansDashboard.Client.Model;
 
 // An Orleans client with this library as its application part: built, not connected.
+var library = typeof(IDashboardGrain).Assembly;
 var client = new ClientBuilder()
     .UseLocalhostClustering()
-    .ConfigureApplicationParts(parts => parts.AddApplicationPart(typeof(IDashboardGrain).Assembly))
+    .ConfigureApplicationParts(parts => parts.AddApplicationPart(library))
     .Build();
 
-var library = typeof(IDashboardGrain).Assembly;
 var parts = client.ServiceProvider.GetRequiredService<IApplicationPartManager>();
 foreach (var metadata in parts.CreateAndPopulateFeature<GrainInterfaceFeature>().Interfaces.Where(i => i.InterfaceType.Assembly == library))
 {

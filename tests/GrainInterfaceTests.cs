@@ -10,7 +10,7 @@ using Xunit;
 
 namespace OrleansDashboard.Client.Tests
 {
-    // The library's caller holds the grain classes; the dashboard's silo part does, and here the test.
+    // The grain classes belong to the library's caller (the dashboard's silo part); here, to the test.
     public class DashboardGrain : Grain, IDashboardGrain
     {
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Immutable;
+using System.Linq;
 using System.Text.Json;
 using Orleans.Runtime;
 using OrleansDashboard.Client.Model;
@@ -29,7 +30,7 @@ namespace OrleansDashboard.Client.Tests
             GrainReference = "ref" + n, Name = "reminder" + n, Period = TimeSpan.FromMinutes(n), PrimaryKey = "key" + n, StartAt = Start.AddHours(n),
         };
 
-        public static readonly object[] Filled =
+        private static readonly object[] Filled =
         {
             new GrainTraceEntry { Count = 1, ElapsedTime = 2.5, ExceptionCount = 3, Grain = "grain", Method = "method", Period = Start, PeriodKey = "period", SiloAddress = "silo" },
             new SiloGrainTraceEntry { Count = 4, ElapsedTime = 5.5, ExceptionCount = 6, Grain = "grain", Method = "method" },
@@ -47,7 +48,7 @@ namespace OrleansDashboard.Client.Tests
             new StatCounter { Delta = "1", Name = "name", Value = "2" },
         };
 
-        public static readonly object[] Empty =
+        private static readonly object[] Empty =
         {
             new GrainTraceEntry(), new SiloGrainTraceEntry(), new DashboardCounters(), new SimpleGrainStatisticCounter(), new SiloDetails(),
             new GrainMethodAggregate(), new ReminderResponse(), new ReminderInfo(), new StatCounter(),
@@ -57,17 +58,7 @@ namespace OrleansDashboard.Client.Tests
         public void ModelValuesRoundTripAndDeepCopyWithEveryField()
         {
             var serializer = TestClient.Serializer;
-            foreach (var value in Filled)
-            {
-                Check(value);
-            }
-
-            foreach (var value in Empty)
-            {
-                Check(value);
-            }
-
-            void Check(object value)
+            foreach (var value in Filled.Concat(Empty))
             {
                 var expected = value.GetType().Name + JsonSerializer.Serialize(value, value.GetType());
                 var back = serializer.DeserializeFromByteArray<object>(serializer.SerializeToByteArray(value));
