@@ -282,7 +282,7 @@ namespace OrleansGeneratedCode7526CCD6
             result.TotalAwaitTime = (global::System.Double)context.DeserializeInner(typeof(System.Double));
             result.TotalCalls = (global::System.Int64)context.DeserializeInner(typeof(System.Int64));
             result.TotalExceptions = (global::System.Int64)context.DeserializeInner(typeof(System.Int64));
-            result.TotalSeconds = (global::System.Object)context.DeserializeInner(typeof(System.Object));
+            result.TotalSeconds = context.DeserializeInner(typeof(System.Object));
             return result;
         }
     }
